@@ -1,0 +1,16 @@
+namespace PelteTor.DataDef
+{
+    /// <summary>
+    /// Contract for reading Modbus configuration and status and persisting the user part.
+    /// </summary>
+    public interface ICommModbusService
+    {
+        ModbusSysCfg GetModbusSysCfg();
+        ModbusUsrCfg GetModbusUsrCfg();
+        ModbusStatus GetModbusStatus();
+
+        bool SaveModbusUsrCfg(ModbusUsrCfg usrcfg);
+
+        void UpdateCompoundNames();
+    }
+}

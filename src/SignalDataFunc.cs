@@ -1,0 +1,7 @@
+namespace PelteTor.DataDef
+{
+    /// <summary>
+    /// This is a callback that receives the source raising the signal data.
+    /// </summary>
+    public delegate void SignalDataFunc(ISignalSource source);
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace PelteTor.DataDef
+{
+    /// <summary>
+    /// Severity of a peak info entry.
+    /// </summary>
+    public enum ErrorLevel
+    {
+        INFO,
+        WARNING,
+        ERROR
+    }
+
+
+    /// <summary>
+    /// Holds current peak info and a backlog of values limited to _backlogCapacity, dropping the
+    /// oldest first.
+    /// </summary>
+    public class SysInfoContainer<ValueType>
+    {
+
+        #region Constructor
+
+        public SysInfoContainer(string name, int backlogCap = 1000)
+        {
+            this._size = 0;
+            this._name = name;
+            this._backlogCapacity = backlogCap;
+            // The capacity only presets storage; the limit is enforced in AddInfo.
+            _listBacklogs = new List<ValueType>(backlogCap);
+            _listCurInfo = new List<PeakInfoBundle>();
+        }
+
+        #endregion
+
+        #region Object Status
+
+        private int _size;
+        private string _name;
+        public int _backlogCapacity;
+        private List<ValueType> _listBacklogs;
+        private List<PeakInfoBundle> _listCurInfo;
+
+        #endregion
+
+        #region Public Methods
+        /// <summary>
+        /// 添加
+        /// </summary>
+        /// <param name="info"></param>
+        /// <returns></returns>
+        public bool AddInfo(PeakInfoBundle? info, ValueType backlog)
+        {
+            // Rebuilds the lists if they are null; _size goes up only here, so ILogLength does not
+            // count items added.
+            if (_listBacklogs == null || _listCurInfo == null)
+            {
+                this._size++;
+                _listBacklogs = new List<ValueType>();
+                _listCurInfo = new List<PeakInfoBundle>();
+            }
+            if (info != null)   _listCurInfo.Add(info.Value);
+            // For a value type the backlog is never null, so it is always stored.
+            if (backlog != null)
+            {
+                // The loop trims to capacity before adding; with a capacity of 0 or less the list
+                // is never trimmed.
+                while (_listBacklogs.Count >= _backlogCapacity)
+                    _listBacklogs.RemoveAt(0);
+                _listBacklogs.Add(backlog);
+            }
+            return true;
+        }
+
+
+        public bool RemoveInfo(object info)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// 取得
+        /// </summary>
+        /// <param name="time"></param>
+        /// <returns></returns>
+        public List<PeakInfoBundle> CurInfoList(object time)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 返回信息队列长度
+        /// </summary>
+        public int ILogLength
+        {
+            get
+            {
+                return this._size;
+            }
+        }
+
+        /// <summary>
+        /// 返回容器名称
+        /// </summary>
+        public string Name
+        {
+            get { return this._name; }
+        }
+
+        #endregion
+    }
+}
