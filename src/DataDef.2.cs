@@ -1,5 +1,6 @@
 using PelteTor.GlobalData;
 using PelteTor.Comm;
+using LEVEL = PelteTor.DataDef.ErrorLevel;
 
 namespace PelteTor.DataDef
 {
@@ -13,6 +14,35 @@ namespace PelteTor.DataDef
         /*************************  
         * 错误ID列表定义
         *************************/
+
+        /// <summary>
+        /// 错误描述，按 ERROR_ID 顺序，{0} 处填入错误的参数
+        /// </summary>
+        public static string[] ERROR_DESC =
+        {
+            "通讯错误：{0}",
+            "PIC/STH ID不匹配：{0}",
+            "PIC/STH 没有ID：{0}",
+            "未知硬件：{0}",
+            "其他错误：{0}",
+        };
+
+        /// <summary>
+        /// 其他程序错误的错误码
+        /// </summary>
+        public const int ERROR_CODE_OHTER_ERROR = 9001;
+
+        /// <summary>
+        /// 错误码，按 ERROR_ID 顺序
+        /// </summary>
+        public static int[] ERROR_CODE =
+        {
+            1001,
+            2001,
+            2002,
+            3001,
+            ERROR_CODE_OHTER_ERROR,
+        };
 
         /// <summary>
         /// EXCEPTION_DEAL的IDList需要用到的数据类型，记录错误用的变量类型。

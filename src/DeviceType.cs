@@ -41,4 +41,23 @@ namespace PelteTor.DataDef
         Running,
         Undefined
     }
+
+    /// <summary>
+    /// Fixed sizes of the device tables.
+    /// </summary>
+    public static class DeviceDef
+    {
+        /// <summary>
+        /// 用户组分的最大数量
+        /// </summary>
+        public const int CPD_USER_MAXNUM = 256;
+        /// <summary>
+        /// 柱箱温度曲线的最大颜色数
+        /// </summary>
+        public const int COL_H_MAX_COLOR_NUM = 16;
+        /// <summary>
+        /// 柱压曲线的最大颜色数
+        /// </summary>
+        public const int COL_PRES_MAX_COLOR_NUM = 16;
+    }
 }

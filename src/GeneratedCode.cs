@@ -424,3 +424,211 @@ public enum TextboxTypeDataElementOutput {
     
     Auto,
 }
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public enum ImageTypeDataElementOutput {
+    
+    Output,
+    
+    NoOutput,
+    
+    ContentsOnly,
+    
+    Auto,
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public enum BackgroundImageTypeSource {
+    
+    External,
+    
+    Embedded,
+    
+    Database,
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public enum ImageTypeSizing {
+    
+    AutoSize,
+    
+    Fit,
+    
+    FitProportional,
+    
+    Clip,
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public enum ImageTypeSource {
+    
+    External,
+    
+    Embedded,
+    
+    Database,
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public enum DataSetTypeAccentSensitivity {
+    
+    True,
+    
+    False,
+    
+    Auto,
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public enum DataSetTypeCaseSensitivity {
+    
+    True,
+    
+    False,
+    
+    Auto,
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public enum DataSetTypeKanatypeSensitivity {
+    
+    True,
+    
+    False,
+    
+    Auto,
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public enum DataSetTypeWidthSensitivity {
+    
+    True,
+    
+    False,
+    
+    Auto,
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public enum DataSetTypeInterpretSubtotalsAsDetails {
+    
+    True,
+    
+    False,
+    
+    Auto,
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class ActionInfoType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class ChartType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class ClassesType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class CodeModulesType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class CustomPropertiesType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class CustomReportItemType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class EmbeddedImagesType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class GaugePanelType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class RectangleType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class ReportParametersType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class StringLocIDType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class SubreportType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class ToggleImageType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class UserSortType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class VariablesType {
+}
+
+[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[SerializableAttribute()]
+[XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition")]
+public partial class VisibilityType {
+}

@@ -71,4 +71,24 @@ namespace PelteTor.DataDef
         public double Flow_Actual;
         public double Uavg_Actual;
     }
+
+    /// <summary>
+    /// Initial and post-run values of a ramp table.
+    /// </summary>
+    public class RAMPTBL { }
+
+    /// <summary>
+    /// Rates of a ramp.
+    /// </summary>
+    public class RAMPS { }
+
+    /// <summary>
+    /// Configuration of one column.
+    /// </summary>
+    public class COLUMN_CONFIG_STRUCT { }
+
+    /// <summary>
+    /// Current setpoint of a ramp.
+    /// </summary>
+    public class RAMP_SETPT { }
 }

@@ -53,4 +53,29 @@ namespace PelteTor.DataDef
         /// </summary>
         void CalcBaselineFromPeak(LineSeries line, List<PeakStruct> peaks, ref LineSeries lineBase);
     }
+
+    /// <summary>
+    /// Calibrations used by an integration.
+    /// </summary>
+    public class IntegCalibs { }
+
+    /// <summary>
+    /// Manual integration edits.
+    /// </summary>
+    public class IntegManual { }
+
+    /// <summary>
+    /// Result of an integration.
+    /// </summary>
+    public class IntegResult { }
+
+    /// <summary>
+    /// A calibration curve.
+    /// </summary>
+    public class CalibCurve { }
+
+    /// <summary>
+    /// A text event on a chromatogram.
+    /// </summary>
+    public class TextEvent { }
 }

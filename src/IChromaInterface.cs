@@ -28,4 +28,14 @@ namespace PelteTor.DataDef
         /// <param name="path">保存数据的相对路径</param>
         void CaptureData(string path);
     }
+
+    /// <summary>
+    /// System configuration seen by a Chroma plug-in.
+    /// </summary>
+    public interface IProChromSysCfg { }
+
+    /// <summary>
+    /// User configuration seen by a Chroma plug-in.
+    /// </summary>
+    public interface IProChromUsrCfg { }
 }

@@ -55,4 +55,19 @@ namespace PelteTor.DataDef
 
         RespMsg UpdateMultiPlotModels();
     }
+
+    /// <summary>
+    /// A chromatogram with its data.
+    /// </summary>
+    public class ChromDataPackage { }
+
+    /// <summary>
+    /// The data of one detector channel.
+    /// </summary>
+    public class ChannelDataPackage { }
+
+    /// <summary>
+    /// Description of stored chromatogram data.
+    /// </summary>
+    public class DataInfo { }
 }

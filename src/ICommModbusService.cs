@@ -13,4 +13,19 @@ namespace PelteTor.DataDef
 
         void UpdateCompoundNames();
     }
+
+    /// <summary>
+    /// System settings of the Modbus service.
+    /// </summary>
+    public class ModbusSysCfg { }
+
+    /// <summary>
+    /// User settings of the Modbus service.
+    /// </summary>
+    public class ModbusUsrCfg { }
+
+    /// <summary>
+    /// Status of the Modbus service.
+    /// </summary>
+    public class ModbusStatus { }
 }

@@ -13,4 +13,9 @@ namespace PelteTor.DataDef
 
         RespMsg SetConfigItem(ConfigItem item);
     }
+
+    /// <summary>
+    /// One editable configuration item.
+    /// </summary>
+    public class ConfigItem { }
 }

@@ -27,4 +27,14 @@ namespace PelteTor.DataDef
         List<IConsumable> Modules { get; }
 
     }
+
+    /// <summary>
+    /// One consumable part.
+    /// </summary>
+    public class ConsumableItem { }
+
+    /// <summary>
+    /// Panel that shows the consumables.
+    /// </summary>
+    public class ConsumablePanel { }
 }

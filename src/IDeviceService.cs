@@ -41,4 +41,14 @@ namespace PelteTor.DataDef
         /// </summary>
         ValueTask TryConnectDeviceAsync(DeviceInfo di, Func<DevScanInfo, DeviceInfo, Task> callback, CancellationToken token = default);
     }
+
+    /// <summary>
+    /// Description of a device.
+    /// </summary>
+    public class DeviceInfo { }
+
+    /// <summary>
+    /// What a device scan found.
+    /// </summary>
+    public class DevScanInfo { }
 }

@@ -16,4 +16,9 @@ namespace PelteTor.DataDef
          void UpdateError(UInt32 moduleId, UInt32 errorId, bool isInsert = true);
          void UpdateErrorCfg(UInt32 moduleId, uint errorId, List<object> objs);
     }
+
+    /// <summary>
+    /// Definition of one error.
+    /// </summary>
+    public class ErrorCfg { }
 }

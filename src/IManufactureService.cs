@@ -11,4 +11,19 @@ namespace PelteTor.DataDef
 
         bool SaveUsrCfg();
     }
+
+    /// <summary>
+    /// System settings of the manufacture service.
+    /// </summary>
+    public class ManufactureSysCfg { }
+
+    /// <summary>
+    /// User settings of the manufacture service.
+    /// </summary>
+    public class ManufactureUsrCfg { }
+
+    /// <summary>
+    /// Status of the manufacture service.
+    /// </summary>
+    public class ManufactureStatus { }
 }

@@ -70,4 +70,23 @@ namespace PelteTor.DataDef
 
     }
 
+    /// <summary>
+    /// Result of a real-time plot.
+    /// </summary>
+    public class PlotResult { }
+
+    /// <summary>
+    /// Settings of a plot.
+    /// </summary>
+    public class PlotCfg { }
+
+    /// <summary>
+    /// User settings of the real-time plot.
+    /// </summary>
+    public class PlotRealTimeUsrCfg { }
+
+    /// <summary>
+    /// A value with its date.
+    /// </summary>
+    public class DateValue { }
 }

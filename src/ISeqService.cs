@@ -82,4 +82,28 @@ namespace PelteTor.DataDef
         event Func<Sequence, bool> SeqChanged;
     }
 
+    /// <summary>
+    /// A run sequence.
+    /// </summary>
+    public class Sequence { }
+
+    /// <summary>
+    /// One run of a sequence.
+    /// </summary>
+    public class SeqItem { }
+
+    /// <summary>
+    /// Description of a stored sequence.
+    /// </summary>
+    public class SeqInfo { }
+
+    /// <summary>
+    /// System settings of the sequence service.
+    /// </summary>
+    public class SeqSysCfg { }
+
+    /// <summary>
+    /// User settings of the sequence service.
+    /// </summary>
+    public class SeqUsrCfg { }
 }

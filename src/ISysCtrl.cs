@@ -129,4 +129,29 @@ namespace PelteTor.DataDef
 
         bool ToIdleState();
     }
+
+    /// <summary>
+    /// Status of the system control.
+    /// </summary>
+    public class SysCtrlStatus { }
+
+    /// <summary>
+    /// System settings of the system control.
+    /// </summary>
+    public class SysCtrlSysCfg { }
+
+    /// <summary>
+    /// User settings of the system control.
+    /// </summary>
+    public class SysCtrlUsrCfg { }
+
+    /// <summary>
+    /// Command to the system control.
+    /// </summary>
+    public class SysCtrlCmd { }
+
+    /// <summary>
+    /// Message to show to the user.
+    /// </summary>
+    public class DisplayMsg { }
 }

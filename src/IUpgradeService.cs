@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using UniEnum;
 
 namespace PelteTor.DataDef
 {
@@ -44,4 +43,14 @@ namespace PelteTor.DataDef
 
         RestartInfo GetReStartStatus(string moduleName);
     }
+
+    /// <summary>
+    /// Description of an upgrade package.
+    /// </summary>
+    public class UpgradeInfo { }
+
+    /// <summary>
+    /// Release note of an upgrade.
+    /// </summary>
+    public class UpgradeReleaseNote { }
 }

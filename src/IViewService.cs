@@ -31,4 +31,19 @@ namespace PelteTor.DataDef
 
         List<MenuViewItem> GetSubMenuList(string mainMenuName);
     }
+
+    /// <summary>
+    /// State of a view handed between a module and the view service.
+    /// </summary>
+    public class ViewState { }
+
+    /// <summary>
+    /// One entry of the result view.
+    /// </summary>
+    public class ResultItem { }
+
+    /// <summary>
+    /// User settings of a user table.
+    /// </summary>
+    public class UsrTableUsrCfg { }
 }

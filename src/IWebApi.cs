@@ -23,4 +23,19 @@ namespace PelteTor.DataDef
         /// </summary>
         event EventHandler<WebApiStatus> ConnectChanged;
     }
+
+    /// <summary>
+    /// System settings of the web API.
+    /// </summary>
+    public class WebApiSysCfg { }
+
+    /// <summary>
+    /// User settings of the web API.
+    /// </summary>
+    public class WebApiUsrCfg { }
+
+    /// <summary>
+    /// Status of the web API.
+    /// </summary>
+    public class WebApiStatus { }
 }

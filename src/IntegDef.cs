@@ -189,7 +189,7 @@ namespace PelteTor.DataDef
         /// Not marked for XML; a definition describes an event kind and is built in code from its
         /// constructor.
         /// </summary>
-        public IChromaEventID ID { get; set; } = null;
+        public IChromaEventID ID { get; set; }
         public Type ValueType { get; set; } = typeof(bool);
         public string DefaultValue { get; set; } = "";
         public bool Changeable { get; set; } = true;

@@ -1,7 +1,6 @@
 using PelteTor.DataDef;
 using System.Windows.Forms;
 using FileManagement;
-using PluginsCommon;
 
 namespace PelteTor.DataDef
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using PelteTor.DataDef;
 using PelteTor.GlobalData;
-using PluginsCommon;
 
 namespace PelteTor.DataDef
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using UniEnum;
 
 namespace PelteTor.DataDef
 {
@@ -24,4 +23,9 @@ namespace PelteTor.DataDef
         Icon ,
         Text 
     }
+
+    /// <summary>
+    /// One entry of the menu view.
+    /// </summary>
+    public class MenuViewItem { }
 }

@@ -43,6 +43,27 @@ namespace PelteTor.DataDef
             return true;
         }
     }
+    /// <summary>
+    /// One step of a run method: a named setting at a time, with up to two values.
+    /// </summary>
+    public class MtdValue
+    {
+        public string Name { get; set; } = "";
+        public double Time { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+
+        /// <summary>
+        /// True when name, time and both values are equal; false for null.
+        /// </summary>
+        public bool SameWith(MtdValue value)
+        {
+            if (value == null) { return false; }
+            return Name == value.Name && Time == value.Time
+                && Equals(Value1, value.Value1) && Equals(Value2, value.Value2);
+        }
+    }
+
     public interface IMethodExtension
     {
         RespMsg IsValid(MtdValues mtd);
@@ -56,4 +77,24 @@ namespace PelteTor.DataDef
             return null;
         }
     }
+
+    /// <summary>
+    /// One configurable item of a run method.
+    /// </summary>
+    public class MtdItem { }
+
+    /// <summary>
+    /// Description of a stored run method.
+    /// </summary>
+    public class MtdInfo { }
+
+    /// <summary>
+    /// System settings of the method service.
+    /// </summary>
+    public class MtdSysCfg { }
+
+    /// <summary>
+    /// User settings of the method service.
+    /// </summary>
+    public class MtdUsrCfg { }
 }

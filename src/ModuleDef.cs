@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text.Json.Serialization;
 using System.Xml.Serialization;
 using System.Drawing;
-using UniLogger;
 
 namespace PelteTor.DataDef
 {
@@ -115,4 +114,9 @@ namespace PelteTor.DataDef
             return new List<string>();
         }
     }
+
+    /// <summary>
+    /// One named data value of a module.
+    /// </summary>
+    public class DataStruct { }
 }

@@ -6,6 +6,7 @@ namespace PelteTor.DataDef
     /// StartIsBaselineFree is 0x80, which fills the gap between 0x40 and 0x100. 0x1000 is unused.
     /// The values above 0x8000 need more than 16 bits, so storage narrower than 32 bits loses them.
     /// </summary>
+    [System.Flags]
     public enum PeakType
     {
         /// <summary>0x0000, Normal type</summary> 

@@ -39,17 +39,6 @@ namespace PelteTor.DataDef
     }
 
     /// <summary>
-    /// Member order fixes the numeric values (Normal 0, Oblique 1, Italic 2), which ReportFont.Bold
-    /// tests bitwise.
-    /// </summary>
-    public enum ReportFontStyle
-    {
-        Normal,
-        Oblique,
-        Italic,
-
-    }
-    /// <summary>
     /// Report text records hold every value as a string defaulting to empty, so unset fields print
     /// as blanks instead of null.
     /// </summary>
@@ -736,8 +725,8 @@ namespace PelteTor.DataDef
         public ReportFontStyle Style { get; set; }
 
         /// <summary>
-        /// Tests bit 0 of Style, so Oblique (1) reads as bold while Normal (0) and Italic (2) do
-        /// not.
+        /// Tests bit 0 of Style, the Bold flag, so Bold (1) and Bold | Italic (3) read as bold while
+        /// Regular (0) and Italic (2) do not.
         /// </summary>
         public bool Bold { get
             {
@@ -756,4 +745,8 @@ namespace PelteTor.DataDef
         public RepStyleType Style = new RepStyleType();
     }
 
+    /// <summary>
+    /// A report handed to the report generator hooks.
+    /// </summary>
+    public class ReportT { }
 }

@@ -54,8 +54,7 @@ namespace PelteTor.DataDef
         /// <returns></returns>
         public bool AddInfo(PeakInfoBundle? info, ValueType backlog)
         {
-            // Rebuilds the lists if they are null; _size goes up only here, so ILogLength does not
-            // count items added.
+            // Rebuilds the lists if they are null.
             if (_listBacklogs == null || _listCurInfo == null)
             {
                 this._size++;
@@ -76,9 +75,12 @@ namespace PelteTor.DataDef
         }
 
 
+        /// <summary>
+        /// Removes the given PeakInfoBundle from the current info list; false when it is not held.
+        /// </summary>
         public bool RemoveInfo(object info)
         {
-            return false;
+            return info is PeakInfoBundle bundle && _listCurInfo.Remove(bundle);
         }
 
         /// <summary>
@@ -88,7 +90,7 @@ namespace PelteTor.DataDef
         /// <returns></returns>
         public List<PeakInfoBundle> CurInfoList(object time)
         {
-            return null;
+            return _listCurInfo;
         }
 
         /// <summary>
@@ -98,7 +100,7 @@ namespace PelteTor.DataDef
         {
             get
             {
-                return this._size;
+                return _listBacklogs.Count;
             }
         }
 

@@ -34,4 +34,14 @@ namespace PelteTor.DataDef
 
         Actual = 0x0002
     }
+
+    /// <summary>
+    /// Table contents exchanged with a service.
+    /// </summary>
+    public class TableData { }
+
+    /// <summary>
+    /// Settings of one table column.
+    /// </summary>
+    public class TableColParam { }
 }

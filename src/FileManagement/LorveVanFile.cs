@@ -18,6 +18,8 @@ namespace FileManagement
         /// </summary>
         public static string CurFileName = null;
 
+        private static DataState _dataState;
+
         /// <summary>
         /// 在局部存在当前数据文件目录，例如
         /// c:\MyData\User\MyData2\2009.2.22\

@@ -7,7 +7,6 @@ using PelteTor.GlobalData;
 using PelteTor.Comm;
 using FileManagement;
 using Version = System.Version;
-using PluginsCommon;
 
 namespace PelteTor.Instrument
 {
@@ -19,4 +18,9 @@ namespace PelteTor.Instrument
         public CmClass CM = new CmClass();
         public StringTable Errors = new StringTable();
     }
+
+    /// <summary>
+    /// The instrument's error texts by error code.
+    /// </summary>
+    public class StringTable : System.Collections.Generic.Dictionary<int, string> { }
 }
