@@ -51,8 +51,8 @@ namespace FileManagement
             }
             set
             {
-                // Writes through to Globals only when the value changes.
-                if (_dataState != value)
+                // Writes through to Globals only when the value differs from the one Globals holds.
+                if (CurDataState != value)
                 {
                     _dataState = value;
                     Globals.CmdData32 = (int)_dataState;

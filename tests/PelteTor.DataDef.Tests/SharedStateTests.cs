@@ -23,10 +23,11 @@ public class SharedStateTests
         Assert.Equal((int)DataState.READY, Globals.CmdData32);
 
         Globals.CmdData32 = (int)DataState.ERROR;
-        LorveVanFile.CurDataState = DataState.READY;
-        Assert.Equal((int)DataState.ERROR, Globals.CmdData32);
-
         Assert.Equal(DataState.ERROR, LorveVanFile.CurDataState);
+        LorveVanFile.CurDataState = DataState.WARNING;
+        Assert.Equal((int)DataState.WARNING, Globals.CmdData32);
+
+        Globals.CmdData32 = (int)DataState.ERROR;
         LorveVanFile.CurDataState = DataState.WARNING;
         Assert.Equal((int)DataState.WARNING, Globals.CmdData32);
     }
