@@ -730,7 +730,7 @@ namespace PelteTor.DataDef
         /// </summary>
         public bool Bold { get
             {
-                return ((int)Style & 1) > 0;
+                return (Style & ReportFontStyle.Bold) != 0;
             } }
     }
 
