@@ -17,21 +17,21 @@ namespace PelteTor.DataDef
         /// </summary>
         public LiteInfo(StreamReader data)
         {   
-            string str;
-            Dictionary<string, string> dir;
+            string line;
+            Dictionary<string, string> dict;
             try
             {
-                str = data.ReadLine();
-                dir = JsonConvert.DeserializeObject<Dictionary<string, string>>(str);
+                line = data.ReadLine();
+                dict = JsonConvert.DeserializeObject<Dictionary<string, string>>(line);
                 // Missing required keys throw here, which lands in the catch below.
-                dir = (dir.ContainsKey("type") && dir.ContainsKey("content")) ? dir : throw new Exception("Invalid liteinfo");
+                dict = (dict.ContainsKey("type") && dict.ContainsKey("content")) ? dict : throw new Exception("Invalid liteinfo");
 
-                Type = dir["type"];
-                Content= dir["content"];
-                if (dir.ContainsKey("channel")) Channel = dir["channel"];
-                if (dir.ContainsKey("method")) Method = dir["method"];
-                if (dir.ContainsKey("result")) Result = dir["result"];
-                if (dir.ContainsKey("sequence")) Sequence= dir["sequence"];
+                Type = dict["type"];
+                Content= dict["content"];
+                if (dict.ContainsKey("channel")) Channel = dict["channel"];
+                if (dict.ContainsKey("method")) Method = dict["method"];
+                if (dict.ContainsKey("result")) Result = dict["result"];
+                if (dict.ContainsKey("sequence")) Sequence= dict["sequence"];
 
             }
             catch
@@ -48,12 +48,12 @@ namespace PelteTor.DataDef
         /// </summary>
         ~LiteInfo()
         {
-            ClearHanlders();
+            ClearHandlers();
         }
 
         public void Dispose()
         {
-            ClearHanlders();
+            ClearHandlers();
         }
 
         public string Type { get; set; }
@@ -74,7 +74,7 @@ namespace PelteTor.DataDef
         /// <summary>
         /// Removes every subscriber from each event one at a time.
         /// </summary>
-        private void ClearHanlders()
+        private void ClearHandlers()
         {
             if (BeforeItemLoad != null)
             {

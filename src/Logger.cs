@@ -47,7 +47,7 @@ namespace PelteTor.DataDef
                 if (!string.IsNullOrEmpty(MemberName)) str += $"{MemberName}=";
                 if (!string.IsNullOrEmpty(FilePath)) str += $"{Path.GetFileName(FilePath)}=";
                 else if (SourceLineNum != 0) str += $"{SourceLineNum}=";
-                return action(ref str);
+                return PadStmt(str);
             }
         }
 
@@ -55,7 +55,7 @@ namespace PelteTor.DataDef
         /// Pads with LogStmtChar up to LogStmtLength, so "Foo=a.cs=" (9 chars) gets 50 spaces; a
         /// longer prefix is left as it is.
         /// </summary>
-        private string action(ref string str)
+        private string PadStmt(string str)
         {
             string result = str;
             for (var i = 0; i < (LogStmtLength - str.Length); i++)

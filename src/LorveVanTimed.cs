@@ -9,13 +9,13 @@ namespace PelteTor.DataDef
     /// </summary>
     public class LorveVanTimed
     {
-        private UniTimedProc Event;
+        private UniTimedProc proc;
         private System.Timers.Timer timerSys;
 
         //构造函数
         public LorveVanTimed(UniTimedProc e)
         {
-            Event = e;
+            proc = e;
         }
 
         public void OnTimer()
@@ -31,7 +31,7 @@ namespace PelteTor.DataDef
         private void OnTimedEvent(object sender, ElapsedEventArgs e)
         {
             // Runs on a timer thread, not the UI thread.
-            Event();
+            proc();
         }
     }
 }
