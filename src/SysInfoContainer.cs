@@ -19,7 +19,7 @@ namespace PelteTor.DataDef
     /// Holds current peak info and a backlog of values limited to _backlogCapacity, dropping the
     /// oldest first.
     /// </summary>
-    public class SysInfoContainer<ValueType>
+    public class SysInfoContainer<TBacklog>
     {
 
         #region Constructor
@@ -30,7 +30,7 @@ namespace PelteTor.DataDef
             this._name = name;
             this._backlogCapacity = backlogCap;
             // The capacity only presets storage; the limit is enforced in AddInfo.
-            _listBacklogs = new List<ValueType>(backlogCap);
+            _listBacklogs = new List<TBacklog>(backlogCap);
             _listCurInfo = new List<PeakInfoBundle>();
         }
 
@@ -41,7 +41,7 @@ namespace PelteTor.DataDef
         private int _size;
         private string _name;
         public int _backlogCapacity;
-        private List<ValueType> _listBacklogs;
+        private List<TBacklog> _listBacklogs;
         private List<PeakInfoBundle> _listCurInfo;
 
         #endregion
@@ -52,13 +52,13 @@ namespace PelteTor.DataDef
         /// </summary>
         /// <param name="info"></param>
         /// <returns></returns>
-        public bool AddInfo(PeakInfoBundle? info, ValueType backlog)
+        public bool AddInfo(PeakInfoBundle? info, TBacklog backlog)
         {
             // Rebuilds the lists if they are null.
             if (_listBacklogs == null || _listCurInfo == null)
             {
                 this._size++;
-                _listBacklogs = new List<ValueType>();
+                _listBacklogs = new List<TBacklog>();
                 _listCurInfo = new List<PeakInfoBundle>();
             }
             if (info != null)   _listCurInfo.Add(info.Value);
